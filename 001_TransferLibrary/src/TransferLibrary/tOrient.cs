@@ -4,13 +4,9 @@ using System.Globalization;
 using System.Collections.Concurrent;
 using BeltaVik;
 using System.Data.SqlClient;
-using TransferLibrary.BASIC;
-using TransferLibrary.FIX.STB;
 using System.Linq.Expressions;
-using TransferLibrary.HepsiburadaV3;
 using System.Reflection.Emit;
 
-using static BeltaVik.MyFunctions;
 using Microsoft.Win32;
 using System.Security.Policy;
 
