@@ -19,13 +19,13 @@ public class TransferTests
     }
 
     [Fact]
-    public void OioTellsWhetherTheKeyIsThere()
+    public void AlanVarMiTellsWhetherTheKeyIsThere()
     {
         JObject json = JObject.Parse("{\"PoliceNo\": 1}");
-        Assert.Equal(true, Call(new tQuick(), "oio", json, "PoliceNo"));
-        Assert.Equal(false, Call(new tQuick(), "oio", json, "Plaka"));
-        Assert.Equal(false, Call(new tQuick(), "oio", null, "PoliceNo"));
-        Assert.Equal(false, Call(new tQuick(), "oio", json, null));
+        Assert.Equal(true, Call(new tQuick(), "alanVarMi", json, "PoliceNo"));
+        Assert.Equal(false, Call(new tQuick(), "alanVarMi", json, "Plaka"));
+        Assert.Equal(false, Call(new tQuick(), "alanVarMi", null, "PoliceNo"));
+        Assert.Equal(false, Call(new tQuick(), "alanVarMi", json, null));
     }
 
     [Fact]

@@ -8,9 +8,9 @@ namespace TransferLibrary
 {
     public partial class tQuick
     { 
-        private Boolean oio (Newtonsoft.Json.Linq.JToken c, string e)
+        private Boolean alanVarMi(Newtonsoft.Json.Linq.JToken nesne, string alan)
         {
-            if (c != null && e != null && c[e] != null)
+            if (nesne != null && alan != null && nesne[alan] != null)
             {
                 return true;
             }
