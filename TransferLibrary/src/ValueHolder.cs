@@ -1,31 +1,31 @@
 using System;
 
-internal sealed class ValueHolder<T0>
+internal sealed class ValueHolder<T>
 {
     [System.Diagnostics.DebuggerHidden()]
-    public ValueHolder(T0 a)
+    public ValueHolder(T value)
     {
-        m_Value = a;
+        m_Value = value;
     }
 
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-    private readonly T0 m_Value;
-    public T0 GetValue()
+    private readonly T m_Value;
+    public T GetValue()
     {
-        return ((T0) (this.m_Value));
+        return this.m_Value;
     }
 
     [System.Diagnostics.DebuggerHidden()]
     public override bool Equals(object obj)
     {
-        ValueHolder<T0> tuple = obj as ValueHolder<T0>;
-        return ((object) (this) == ((object) (tuple))) || ((tuple != null) && System.Collections.Generic.EqualityComparer<T0>.Default.Equals(this.m_Value, (T0) tuple.m_Value));
+        ValueHolder<T> other = obj as ValueHolder<T>;
+        return this == other || (other != null && System.Collections.Generic.EqualityComparer<T>.Default.Equals(this.m_Value, other.m_Value));
     }
 
     [System.Diagnostics.DebuggerHidden()]
     public override int GetHashCode()
     {
-        return (2132756084) + System.Collections.Generic.EqualityComparer<T0>.Default.GetHashCode(this.m_Value);
+        return 2132756084 + System.Collections.Generic.EqualityComparer<T>.Default.GetHashCode(this.m_Value);
     }
 
     [System.Diagnostics.DebuggerHidden()]
